@@ -15,8 +15,7 @@ public sealed partial class ReadmeStructAll : DB
 		internal static readonly ReadmeStructAll instance = new ReadmeStructAll();
 	}
 
-	public List<string> rowIDs { get; set; }
-	public List<Row> Rows;
+	public List<Row> Rows = new List<Row>();
 
 	
 	// Returns requested row.

@@ -4,7 +4,7 @@ namespace Translations
 {
     public sealed partial class ReadmeStructAll : DB
     {
-        public List<string> _rowIDs;
+        public List<string> _rowIDs = new List<string>();
         public List<string> rowIDs {
             get
             {
