@@ -3,8 +3,7 @@
 // their lifecycle. Usage: dotnet run --project example -- [en|fr|it|es|pl|pt]
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
+using TMPro;
 using QuaveTix.FeedbackOverDiscord.Examples.SimpleFeedbackForm;
 using QuaveTix.FeedbackOverDiscord.Scripts.Control;
 using Translations;
@@ -16,13 +15,11 @@ static class Program
     static void Main(string[] args)
     {
         var language = args.Length > 0 ? args[0] : "en";
+        Host.RunRuntimeInitializeMethods();
         ShowTranslations(language);
         SubmitFeedback();
+        ShowLogs();
     }
-
-    // Sets a serialized field, public or private, as the scene does in Unity.
-    static void SetField(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
 
     static void ShowTranslations(string language)
     {
@@ -40,8 +37,8 @@ static class Program
     {
         Console.WriteLine("== Feedback form messages");
         var handler = new GameObject("Feedback messages").AddComponent<FeedbackMessageHandlerScript>();
-        SetField(handler, "_errorMessagePrefab", MessagePrefab("Error message"));
-        SetField(handler, "_successMessagePrefab", MessagePrefab("Success message"));
+        Host.SetField(handler, "_errorMessagePrefab", MessagePrefab("Error message"));
+        Host.SetField(handler, "_successMessagePrefab", MessagePrefab("Success message"));
 
         handler.BeforeFeedbackSubmit();
         handler.OnFormValidationError(new List<FormValidationError>
@@ -62,14 +59,29 @@ static class Program
     static MessageScript MessagePrefab(string name)
     {
         var prefab = new GameObject(name).AddComponent<MessageScript>();
-        SetField(prefab, "_messageText", prefab.gameObject.AddComponent<Text>());
+        Host.SetField(prefab, "_messageText", prefab.gameObject.AddComponent<Text>());
         return prefab;
     }
 
     static void ShowMessages(Component handler, string when)
     {
-        var texts = Enumerable.Range(0, handler.transform.childCount)
-            .Select(i => handler.transform.GetChild(i).GetComponent<Text>().text);
-        Console.WriteLine(when + ": [" + string.Join("] [", texts) + "]");
+        Console.WriteLine(when + ": [" + string.Join("] [", Host.TextsUnder(handler)) + "]");
+    }
+
+    static void ShowLogs()
+    {
+        Console.WriteLine("== Logging");
+        var extraLog = new GameObject("Extra log").AddComponent<ExtraLog>();
+        var screen = new GameObject("Loading screen");
+        var loading = screen.AddComponent<DirectEditorLoading>();
+        loading.txt = screen.AddComponent<TextMeshProUGUI>();
+
+        DebugLogList.LogLoad("scene loaded (logLoad is on)");
+        DebugLogList.LogDialogs("dialog opened (logDialogs is off: not printed)");
+        DirectEditorLoading.Log("loading the lab");
+        DirectEditorLoading.Log("lab ready");
+        screen.SendMessage("Update");
+        Console.WriteLine("on-screen text: \"" + loading.txt.text.Replace("\n", "\\n") + "\"");
+        Console.WriteLine("ExtraLog's last output: \"" + extraLog.output + "\"");
     }
 }

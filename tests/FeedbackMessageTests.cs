@@ -13,14 +13,14 @@ public class FeedbackMessageTests
     public FeedbackMessageTests()
     {
         handler = new GameObject("Messages").AddComponent<FeedbackMessageHandlerScript>();
-        Scene.SetField(handler, "_errorMessagePrefab", errorPrefab);
-        Scene.SetField(handler, "_successMessagePrefab", successPrefab);
+        Host.SetField(handler, "_errorMessagePrefab", errorPrefab);
+        Host.SetField(handler, "_successMessagePrefab", successPrefab);
     }
 
     static MessageScript Prefab(string name)
     {
         var prefab = new GameObject(name).AddComponent<MessageScript>();
-        Scene.SetField(prefab, "_messageText", prefab.gameObject.AddComponent<Text>());
+        Host.SetField(prefab, "_messageText", prefab.gameObject.AddComponent<Text>());
         return prefab;
     }
 
@@ -30,12 +30,12 @@ public class FeedbackMessageTests
     public void EachOutcomeShowsItsOwnMessages()
     {
         handler.OnFormValidationError(Errors("Name is empty", "E-mail is not valid"));
-        Assert.Equal(new[] { "Name is empty", "E-mail is not valid" }, Scene.TextsUnder(handler));
+        Assert.Equal(new[] { "Name is empty", "E-mail is not valid" }, Host.TextsUnder(handler));
 
         handler.OnFailedFeedbackSubmit();
         handler.OnSuccessFeedbackSubmit();
         Assert.Equal(new[] { "Name is empty", "E-mail is not valid", "Feedback not send: Unknown Error!", "Thank you for your Feedback!" },
-            Scene.TextsUnder(handler));
+            Host.TextsUnder(handler));
         Assert.Equal("", errorPrefab.GetComponent<Text>().text);
         Assert.Equal("", successPrefab.GetComponent<Text>().text);
     }
@@ -49,7 +49,7 @@ public class FeedbackMessageTests
         handler.OnFailedFeedbackSubmit();
 
         Assert.True(earlier == null);
-        Assert.Equal(new[] { "Feedback not send: Unknown Error!" }, Scene.TextsUnder(handler));
+        Assert.Equal(new[] { "Feedback not send: Unknown Error!" }, Host.TextsUnder(handler));
     }
 
     [Fact]
@@ -58,9 +58,9 @@ public class FeedbackMessageTests
         handler.OnSuccessFeedbackSubmit();
         handler.BeforeFeedbackSubmit();
         Time.Advance(9.5f);
-        Assert.Equal(new[] { "Thank you for your Feedback!" }, Scene.TextsUnder(handler));
+        Assert.Equal(new[] { "Thank you for your Feedback!" }, Host.TextsUnder(handler));
 
         Time.Advance(0.5f);
-        Assert.Empty(Scene.TextsUnder(handler));
+        Assert.Empty(Host.TextsUnder(handler));
     }
 }

@@ -1,0 +1,31 @@
+// The host's part of Unity's work that the scene and the player would do: setting serialized
+// fields, running the [RuntimeInitializeOnLoadMethod] methods before the first scene, and reading
+// what the UI shows.
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+
+public static class Host
+{
+    // Sets a serialized field, public or private, as the scene does in Unity.
+    public static void SetField(object target, string field, object value) =>
+        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
+
+    // Runs every static method of the game assembly marked [RuntimeInitializeOnLoadMethod],
+    // those for before the scene loads first.
+    public static void RunRuntimeInitializeMethods()
+    {
+        var methods = typeof(DebugLogList).Assembly.GetTypes()
+            .SelectMany(type => type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+            .Select(method => (method, attribute: method.GetCustomAttribute<RuntimeInitializeOnLoadMethodAttribute>()))
+            .Where(marked => marked.attribute != null)
+            .OrderBy(marked => marked.attribute.loadType != RuntimeInitializeLoadType.BeforeSceneLoad);
+        foreach (var (method, _) in methods)
+            method.Invoke(null, null);
+    }
+
+    // The texts of the objects under parent, in order.
+    public static string[] TextsUnder(Component parent) =>
+        Enumerable.Range(0, parent.transform.childCount).Select(i => parent.transform.GetChild(i).GetComponent<Text>().text).ToArray();
+}
