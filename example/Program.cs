@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using TMPro;
+using UnityEngine.Events;
 using QuaveTix.FeedbackOverDiscord.Examples.SimpleFeedbackForm;
 using QuaveTix.FeedbackOverDiscord.Scripts.Control;
 using Translations;
@@ -19,6 +20,8 @@ static class Program
         ShowTranslations(language);
         SubmitFeedback();
         ShowLogs();
+        MoveBaseObject();
+        PlayAnimationEvents();
     }
 
     static void ShowTranslations(string language)
@@ -83,5 +86,48 @@ static class Program
         screen.SendMessage("Update");
         Console.WriteLine("on-screen text: \"" + loading.txt.text.Replace("\n", "\\n") + "\"");
         Console.WriteLine("ExtraLog's last output: \"" + extraLog.output + "\"");
+    }
+
+    static void MoveBaseObject()
+    {
+        Console.WriteLine("== BaseObject");
+        var gameObject = new GameObject("Drone");
+        var drone = gameObject.AddComponent<BaseObject>();
+        gameObject.SendMessage("Start");
+        drone.SetPositionX(2);
+        drone.SetPositionZ(-3);
+        drone.SetRotationY(90);
+        Console.WriteLine("placed: position " + gameObject.transform.position + ", angles " + gameObject.transform.eulerAngles);
+        for (int frame = 1; frame <= 3; frame++)
+        {
+            Time.Advance(0.1f);
+            gameObject.SendMessage("Update");
+            drone.SmartRotateTowardsHeading(new Vector3(0, 0, 1), 5, new Vector3(0, 1, 0));
+            Console.WriteLine("frame " + frame + ", turning toward (0, 0, 1): angles " + gameObject.transform.eulerAngles);
+        }
+    }
+
+    // An animation calls these at its events; each listener prints.
+    static void PlayAnimationEvents()
+    {
+        Console.WriteLine("== AnimEventDelegate");
+        var door = new GameObject("Door").AddComponent<AnimEventDelegate>();
+        door.animEvent = Listened("animEvent");
+        door.animEvent2 = Listened("animEvent2");
+        door.closeAnimEvent = Listened("closeAnimEvent");
+        door.openAnimEvent = Listened("openAnimEvent");
+        door.intAnimEvent = Listened("intAnimEvent");
+        door.CallOnOpenEvent();
+        door.CallDynamicEvent();
+        door.CallDynamicEvent2();
+        door.CallIntEvent(1);
+        door.CallOnCloseEvent();
+    }
+
+    static UnityEvent Listened(string name)
+    {
+        var unityEvent = new UnityEvent();
+        unityEvent.AddListener(() => Console.WriteLine(name + " fired"));
+        return unityEvent;
     }
 }

@@ -62,7 +62,7 @@ namespace UnityEngine
         static float Degrees(double radians)
         {
             var degrees = (float)(radians * 180 / Math.PI) % 360;
-            return degrees < 0 ? degrees + 360 : degrees;
+            return degrees < 0 ? degrees + 360 : Math.Abs(degrees);
         }
 
         // The rotation whose forward (z) axis looks along forward, with its y axis toward upwards.
