@@ -22,6 +22,7 @@ static class Program
         ShowLogs();
         MoveBaseObject();
         PlayAnimationEvents();
+        CombineScenery();
     }
 
     static void ShowTranslations(string language)
@@ -129,5 +130,38 @@ static class Program
         var unityEvent = new UnityEvent();
         unityEvent.AddListener(() => Console.WriteLine(name + " fired"));
         return unityEvent;
+    }
+
+    // Background scenery away from the origin: three quads, two of stone and one of moss.
+    static void CombineScenery()
+    {
+        Console.WriteLine("== CombineChildren");
+        var scenery = new GameObject("Scenery") { transform = { position = new Vector3(10, 0, 0) } };
+        var stone = new Material { name = "Stone" };
+        var moss = new Material { name = "Moss" };
+        Quad(scenery, "Stone quad 1", new Vector3(-1, 0, 0), stone);
+        Quad(scenery, "Stone quad 2", new Vector3(1, 0, 0), stone);
+        Quad(scenery, "Moss quad", new Vector3(0, 2, 0), moss);
+        scenery.AddComponent<CombineChildren>();
+        scenery.SendMessage("Start");
+
+        foreach (var renderer in scenery.transform.GetComponentsInChildren<Renderer>())
+        {
+            if (!renderer.enabled) continue;
+            var mesh = renderer.GetComponent<MeshFilter>().sharedMesh;
+            Console.WriteLine(renderer.name + ": material " + renderer.material.name + ", " + mesh.vertices.Length + " vertices, "
+                + mesh.triangles.Length / 3 + " triangles, first vertex " + mesh.vertices[0]);
+        }
+    }
+
+    static void Quad(GameObject parent, string name, Vector3 localPosition, Material material)
+    {
+        var quad = new GameObject(name) { transform = { parent = parent.transform, localPosition = localPosition } };
+        quad.AddComponent<MeshFilter>().sharedMesh = new Mesh
+        {
+            vertices = new[] { new Vector3(-0.5f, -0.5f, 0), new Vector3(0.5f, -0.5f, 0), new Vector3(-0.5f, 0.5f, 0), new Vector3(0.5f, 0.5f, 0) },
+            triangles = new[] { 0, 2, 1, 2, 3, 1 }
+        };
+        quad.AddComponent<MeshRenderer>().material = material;
     }
 }

@@ -49,7 +49,7 @@ namespace UnityEngine
 
         internal override void DestroyNow()
         {
-            transform.SetParent(null, false);
+            transform.parent = null;
             base.DestroyNow();
             foreach (var component in components.ToArray()) component.DestroyNow();
             for (int i = transform.childCount - 1; i >= 0; i--) transform.GetChild(i).gameObject.DestroyNow();

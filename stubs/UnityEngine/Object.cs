@@ -58,7 +58,7 @@ namespace UnityEngine
             foreach (var pair in copies)
                 if (pair.Key is Component from && !(from is Transform))
                     CopySerializedFields(from, (Component)pair.Value, copies);
-            copy.transform.SetParent(parent, false);
+            copy.transform.parent = parent;
             foreach (var pair in copies)
                 if (pair.Value is Component added && !(added is Transform))
                     added.OnAdded();
@@ -77,7 +77,7 @@ namespace UnityEngine
                 if (!(component is Transform))
                     copies[component] = copy.Attach((Component)Activator.CreateInstance(component.GetType(), true));
             for (int i = 0; i < source.transform.childCount; i++)
-                CopyTree(source.transform.GetChild(i).gameObject, copies).transform.SetParent(copy.transform, false);
+                CopyTree(source.transform.GetChild(i).gameObject, copies).transform.parent = copy.transform;
             return copy;
         }
 

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine (Transform): not Unity's code, written from the game's callers.
-// Local position, rotation and scale are kept; the world pose follows the parent's.
+// Local position, rotation and scale are kept, also when the parent changes (as SetParent(parent,
+// false) does); the world pose follows the parent's.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -13,23 +14,20 @@ namespace UnityEngine
         public Quaternion localRotation { get; set; } = Quaternion.identity;
         public Vector3 localScale { get; set; } = Vector3.one;
 
-        public Transform parent { get => parentTransform; set => SetParent(value, true); }
+        public Transform parent
+        {
+            get => parentTransform;
+            set
+            {
+                parentTransform?.children.Remove(this);
+                parentTransform = value;
+                value?.children.Add(this);
+            }
+        }
 
         public int childCount => children.Count;
 
         public Transform GetChild(int index) => children[index];
-
-        public void SetParent(Transform newParent, bool worldPositionStays)
-        {
-            var worldPosition = position;
-            var worldRotation = rotation;
-            parentTransform?.children.Remove(this);
-            parentTransform = newParent;
-            newParent?.children.Add(this);
-            if (!worldPositionStays) return;
-            position = worldPosition;
-            rotation = worldRotation;
-        }
 
         public Vector3 position
         {
