@@ -1,6 +1,6 @@
 // The host's part of Unity's work that the scene and the player would do: setting serialized
 // fields, running the [RuntimeInitializeOnLoadMethod] methods before the first scene, and reading
-// what the UI shows.
+// what the UI shows; and a quad mesh to build scenery with.
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -28,4 +28,11 @@ public static class Host
     // The texts of the objects under parent, in order.
     public static string[] TextsUnder(Component parent) =>
         Enumerable.Range(0, parent.transform.childCount).Select(i => parent.transform.GetChild(i).GetComponent<Text>().text).ToArray();
+
+    // A 1x1 quad facing z, centred on its origin: 4 vertices, 2 triangles.
+    public static Mesh QuadMesh() => new Mesh
+    {
+        vertices = new[] { new Vector3(-0.5f, -0.5f, 0), new Vector3(0.5f, -0.5f, 0), new Vector3(-0.5f, 0.5f, 0), new Vector3(0.5f, 0.5f, 0) },
+        triangles = new[] { 0, 2, 1, 2, 3, 1 }
+    };
 }

@@ -157,11 +157,7 @@ static class Program
     static void Quad(GameObject parent, string name, Vector3 localPosition, Material material)
     {
         var quad = new GameObject(name) { transform = { parent = parent.transform, localPosition = localPosition } };
-        quad.AddComponent<MeshFilter>().sharedMesh = new Mesh
-        {
-            vertices = new[] { new Vector3(-0.5f, -0.5f, 0), new Vector3(0.5f, -0.5f, 0), new Vector3(-0.5f, 0.5f, 0), new Vector3(0.5f, 0.5f, 0) },
-            triangles = new[] { 0, 2, 1, 2, 3, 1 }
-        };
+        quad.AddComponent<MeshFilter>().sharedMesh = Host.QuadMesh();
         quad.AddComponent<MeshRenderer>().material = material;
     }
 }

@@ -19,13 +19,6 @@ public class BaseObjectTests
         protected override void DrawDebug() => calls.Add("DrawDebug");
     }
 
-    static void AssertNear(Vector3 expected, Vector3 actual)
-    {
-        Assert.Equal(expected.x, actual.x, 3);
-        Assert.Equal(expected.y, actual.y, 3);
-        Assert.Equal(expected.z, actual.z, 3);
-    }
-
     // The angle between two rotations, in degrees.
     static double Angle(Quaternion a, Quaternion b) =>
         2 * Math.Acos(Math.Min(1, Math.Abs(a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w))) * 180 / Math.PI;
@@ -52,7 +45,7 @@ public class BaseObjectTests
         player.SetPositionX(10);
         player.SetRotationY(180);
 
-        AssertNear(new Vector3(1, 2, 3), player.InitialPosition);
+        Near.Assert(new Vector3(1, 2, 3), player.InitialPosition);
         Assert.InRange(Angle(Quaternion.Euler(new Vector3(0, 90, 0)), player.InitialRotation), 0, 0.1);
     }
 
@@ -65,16 +58,16 @@ public class BaseObjectTests
         var position = gameObject.transform.position;
 
         turret.SetPositionX(-4);
-        AssertNear(new Vector3(-4, position.y, position.z), gameObject.transform.position);
+        Near.Assert(new Vector3(-4, position.y, position.z), gameObject.transform.position);
         turret.SetPositionY(7);
         turret.SetPositionZ(8);
-        AssertNear(new Vector3(-4, 7, 8), gameObject.transform.position);
+        Near.Assert(new Vector3(-4, 7, 8), gameObject.transform.position);
 
         turret.SetRotationX(30);
         turret.SetRotationZ(10);
-        AssertNear(new Vector3(30, 65, 10), gameObject.transform.eulerAngles);
+        Near.Assert(new Vector3(30, 65, 10), gameObject.transform.eulerAngles);
         turret.SetRotationY(200);
-        AssertNear(new Vector3(30, 200, 10), gameObject.transform.eulerAngles);
+        Near.Assert(new Vector3(30, 200, 10), gameObject.transform.eulerAngles);
     }
 
     [Fact]
@@ -88,7 +81,7 @@ public class BaseObjectTests
 
         fast.SmartRotateTowardsHeading(heading, 100, new Vector3(0, 1, 0));
         Assert.InRange(Angle(target, fast.transform.rotation), 0, 0.1);
-        AssertNear(new Vector3(0, 45, 0), fast.transform.eulerAngles);
+        Near.Assert(new Vector3(0, 45, 0), fast.transform.eulerAngles);
 
         slow.SmartRotateTowardsHeading(heading, 2, new Vector3(0, 1, 0));
         var turned = Angle(Quaternion.identity, slow.transform.rotation);

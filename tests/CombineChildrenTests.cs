@@ -7,13 +7,6 @@ public class CombineChildrenTests
 {
     readonly Material stone = new Material { name = "Stone" }, moss = new Material { name = "Moss" };
 
-    // A 1x1 quad facing z, centred on its origin: 4 vertices, 2 triangles.
-    static Mesh QuadMesh() => new Mesh
-    {
-        vertices = new[] { new Vector3(-0.5f, -0.5f, 0), new Vector3(0.5f, -0.5f, 0), new Vector3(-0.5f, 0.5f, 0), new Vector3(0.5f, 0.5f, 0) },
-        triangles = new[] { 0, 2, 1, 2, 3, 1 }
-    };
-
     static Renderer Child(GameObject parent, Vector3 localPosition, Mesh mesh, params Material[] materials)
     {
         var child = new GameObject("Quad") { transform = { parent = parent.transform, localPosition = localPosition } };
@@ -25,22 +18,15 @@ public class CombineChildrenTests
 
     static Renderer[] Rendering(GameObject root) => root.transform.GetComponentsInChildren<Renderer>().Where(r => r.enabled).ToArray();
 
-    static void AssertNear(Vector3 expected, Vector3 actual)
-    {
-        Assert.Equal(expected.x, actual.x, 3);
-        Assert.Equal(expected.y, actual.y, 3);
-        Assert.Equal(expected.z, actual.z, 3);
-    }
-
     [Fact]
     public void ChildMeshesAreMergedByMaterialInTheObjectsLocalSpace()
     {
         var scenery = new GameObject("Scenery") { transform = { position = new Vector3(10, 0, 0) } };
         var quads = new[]
         {
-            Child(scenery, new Vector3(-1, 0, 0), QuadMesh(), stone),
-            Child(scenery, new Vector3(1, 0, 0), QuadMesh(), stone),
-            Child(scenery, new Vector3(0, 2, 0), QuadMesh(), moss)
+            Child(scenery, new Vector3(-1, 0, 0), Host.QuadMesh(), stone),
+            Child(scenery, new Vector3(1, 0, 0), Host.QuadMesh(), stone),
+            Child(scenery, new Vector3(0, 2, 0), Host.QuadMesh(), moss)
         };
         scenery.AddComponent<CombineChildren>();
         scenery.SendMessage("Start");
@@ -51,17 +37,17 @@ public class CombineChildrenTests
         var stoneMesh = merged.Single(r => r.material == stone).GetComponent<MeshFilter>().sharedMesh;
         var mossMesh = merged.Single(r => r.material == moss).GetComponent<MeshFilter>().sharedMesh;
         Assert.Equal(new[] { 0, 2, 1, 2, 3, 1, 4, 6, 5, 6, 7, 5 }, stoneMesh.triangles);
-        AssertNear(new Vector3(-1.5f, -0.5f, 0), stoneMesh.vertices[0]);
-        AssertNear(new Vector3(1.5f, 0.5f, 0), stoneMesh.vertices[7]);
+        Near.Assert(new Vector3(-1.5f, -0.5f, 0), stoneMesh.vertices[0]);
+        Near.Assert(new Vector3(1.5f, 0.5f, 0), stoneMesh.vertices[7]);
         Assert.Equal(4, mossMesh.vertices.Length);
-        AssertNear(new Vector3(-0.5f, 1.5f, 0), mossMesh.vertices[0]);
+        Near.Assert(new Vector3(-0.5f, 1.5f, 0), mossMesh.vertices[0]);
     }
 
     [Fact]
     public void OneMaterialIsMergedOntoTheObjectItself()
     {
         var scenery = new GameObject("Scenery") { transform = { position = new Vector3(0, 0, 5), eulerAngles = new Vector3(0, 90, 0), localScale = new Vector3(2, 2, 2) } };
-        var quad = Child(scenery, new Vector3(0, 1, 0), QuadMesh(), stone);
+        var quad = Child(scenery, new Vector3(0, 1, 0), Host.QuadMesh(), stone);
         var combine = scenery.AddComponent<CombineChildren>();
         combine.castShadows = ShadowCastingMode.Off;
         combine.receiveShadows = false;
@@ -74,20 +60,20 @@ public class CombineChildrenTests
         Assert.False(renderer.receiveShadows);
         Assert.Equal(1, scenery.transform.childCount);
         var mesh = scenery.GetComponent<MeshFilter>().sharedMesh;
-        AssertNear(new Vector3(-0.5f, 0.5f, 0), mesh.vertices[0]);
-        AssertNear(new Vector3(0.5f, 1.5f, 0), mesh.vertices[3]);
+        Near.Assert(new Vector3(-0.5f, 0.5f, 0), mesh.vertices[0]);
+        Near.Assert(new Vector3(0.5f, 1.5f, 0), mesh.vertices[3]);
     }
 
     [Fact]
     public void SeveralMaterialsEachGetACombinedMeshChildWithItsSubmesh()
     {
         var scenery = new GameObject("Scenery");
-        var twoParts = QuadMesh();
+        var twoParts = Host.QuadMesh();
         twoParts.subMeshCount = 2;
         twoParts.SetTriangles(new[] { 0, 2, 1 }, 0);
         twoParts.SetTriangles(new[] { 2, 3, 1 }, 1);
         Child(scenery, Vector3.zero, twoParts, stone, moss);
-        Child(scenery, new Vector3(0, 0, 1), QuadMesh(), stone, moss);
+        Child(scenery, new Vector3(0, 0, 1), Host.QuadMesh(), stone, moss);
         scenery.AddComponent<CombineChildren>();
         scenery.SendMessage("Start");
 
@@ -103,10 +89,10 @@ public class CombineChildrenTests
     public void ADisabledRendererOrAMissingMeshIsLeftOut()
     {
         var scenery = new GameObject("Scenery");
-        var hidden = Child(scenery, new Vector3(5, 0, 0), QuadMesh(), moss);
+        var hidden = Child(scenery, new Vector3(5, 0, 0), Host.QuadMesh(), moss);
         hidden.enabled = false;
         var empty = Child(scenery, Vector3.zero, null, moss);
-        Child(scenery, Vector3.zero, QuadMesh(), stone);
+        Child(scenery, Vector3.zero, Host.QuadMesh(), stone);
         scenery.AddComponent<CombineChildren>();
         scenery.SendMessage("Start");
 

@@ -61,7 +61,7 @@ namespace UnityEngine
         static float Degrees(double radians)
         {
             var degrees = (float)(radians * 180 / Math.PI) % 360;
-            return degrees < 0 ? degrees + 360 : Math.Abs(degrees);
+            return degrees < 0 ? degrees + 360 : Math.Abs(degrees); // Abs: -0 reads as 0
         }
 
         // The rotation whose forward (z) axis looks along forward, with its y axis toward upwards.
