@@ -20,7 +20,7 @@ namespace Translations {
 		Tooltips () {
 			//Standard information for the game
 
-			AddRow("xanaRetrieving", "Xana is inactive and won't take the initiative to attack you.\nWarning: Xana can still counterattack or react to your actions.", "Xana est en sommeil et ne prendra pas l'initiative de vous attaquer.\nAttention: Xana peut toujours contre-attaquer ou réagir à vos actions.", "Xana è inattivo e non prenderà iniziative per attaccarti in alcun modo.\nAttenzione: Xana può ancora contrattaccare o raeagire alle tue azioni.", "X.A.N.A. está durmiendo y tomará la iniciativa de atacarte.\nAtención: X.A.N.A. aún puede contraatacar o reaccionar a tus acciones.",
+			AddRow("xanaRetrieving", "Xana is inactive and won't take the initiative to attack you.\nWarning: Xana can still counterattack or react to your actions.", "Xana est en sommeil et ne prendra pas l'initiative de vous attaquer.\nAttention: Xana peut toujours contre-attaquer ou réagir à vos actions.", "Xana è inattivo e non prenderà iniziative per attaccarti in alcun modo.\nAttenzione: Xana può ancora contrattaccare o raeagire alle tue azioni.", "X.A.N.A. está durmiendo y no tomará la iniciativa de atacarte.\nAtención: X.A.N.A. aún puede contraatacar o reaccionar a tus acciones.",
 			         "Xana jest uśpiony i nie podejmie inicjatywy, aby cię zaatakować.\nUwaga: Xana dalej może odpowiedzieć na twój atak lub zareagować na twoje działania.",
 			         "A Xana está a dormir e não vai ter a iniciativa de te atacar.\nAtenção: A Xana ainda pode contra atacar ou reagir às tuas ações.");
 
