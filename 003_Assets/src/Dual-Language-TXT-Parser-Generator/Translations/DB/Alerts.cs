@@ -201,7 +201,7 @@ namespace Translations
 															"Una torre ha sido activada para permitir el descifrado.\nLa torre no debe ser robada por X.A.N.A., u obtendrá acceso a la parte segura del superordenador.",
 															"Aby umożliwić deszyfrowanie, została aktywowana wieża.\nNie może ona zostać pod żadnym pozorem przejęta przez Xanę, w przeciwnym wypadku uzyska on dostęp do zabezpieczonej części superkomputera.",
 															"Uma torre foi ativada para permitir a descodificação.\nA torre não deve ser atacada pela Xana, caso contrário ela pode obter acesso à parte protegida do supercomputador.");
-			AddRow("alertDESCR_ incompleteDna",				"A Lyokowarrior's DNA is now incomplete due to its original DNA issue counterpart being lost.\nRecompose the dna in a tower.",
+			AddRow("alertDESCR_incompleteDna",				"A Lyokowarrior's DNA is now incomplete due to its original DNA issue counterpart being lost.\nRecompose the dna in a tower.",
 															"L'ADN d'un LyokoGuerrier est désormais incomplet car son homologue d'origine a été perdu.\nRecomposez l'adn dans une tour.",
 															"Il DNA di un Guerriero Lyoko è ora incompleto, in quanto la sua controparte di DNA originale è andata perduta.\nRicomponi il DNA in una torre.",
 															"El ADN de un Guerrero de Lyoko ahora está incompleto debido a que su compañero del problema de ADN original se ha perdido.\nRecomponlo el ADN en una torre.",
