@@ -176,14 +176,14 @@ namespace Translations {
             AddRow("theoDESCR", "-", "-", "-", "-", "-", "-");
             AddRow("claire", "claire", "claire", "claire", "claire", "claire", "claire");
             
-            AddRow("claire", "girard", "girard", "girard", "girard", "girard", "girard");
+            AddRow("claireFullName", "girard", "girard", "girard", "girard", "girard", "girard");
             AddRow("claireDESCR", "-", "-", "-", "-", "-", "-");
             AddRow("azra", "azra", "azra", "azra", "azra", "azra", "azra");
-            AddRow("azra", "ürgüp", "ürgüp", "ürgüp", "ürgüp", "ürgüp", "ürgüp");
+            AddRow("azraFullName", "ürgüp", "ürgüp", "ürgüp", "ürgüp", "ürgüp", "ürgüp");
             AddRow("azraDESCR", "-", "-", "-", "-", "-", "-");
             AddRow("jeanne", "jeanne", "jeanne", "jeanne", "jeanne", "jeanne", "jeanne");
             
-            AddRow("jeanne", "le Bihan", "le Bihan", "le Bihan", "le Bihan", "le Bihan", "le Bihan");
+            AddRow("jeanneFullName", "le Bihan", "le Bihan", "le Bihan", "le Bihan", "le Bihan", "le Bihan");
             AddRow("jeanneDESCR", "-", "-", "-", "-", "-", "-");
             AddRow("sandra", "sandra", "sandra", "sandra", "sandra", "sandra", "sandra");
             AddRow("sandraFullName", "dialot", "dialot", "dialot", "dialot", "dialot", "dialot");
