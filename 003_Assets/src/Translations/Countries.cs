@@ -175,7 +175,7 @@ public sealed class Countries : DB
 		"Universidade Central de Las Villas"
 		);
 		AddRow("cuba_UN",
-		"BB",
+		"CU",
 		"-",
 		"-",
 		"-",
@@ -199,7 +199,7 @@ public sealed class Countries : DB
 		"Base Militar de RSS - D2"
 		);
 		AddRow("dominica_UN",
-		"BB",
+		"DM",
 		"-",
 		"-",
 		"-",
@@ -1583,7 +1583,7 @@ public sealed class Countries : DB
 		"Base Militar de SAAF em Alep"
 		);
 		AddRow("syria_UN",
-		"SR",
+		"SY",
 		"-",
 		"-",
 		"-",
@@ -1796,7 +1796,7 @@ public sealed class Countries : DB
 		"Yemen",
 		"Yemen",
 		"Jemen",
-		"Vietnã"
+		"Iêmen"
 		);
 		AddRow("yemen_0",
 		"Azal University of Science and Technology",
@@ -2239,7 +2239,7 @@ public sealed class Countries : DB
 		"Centro Nacional de Computação de Alta Tecnologia de Dublin"
 		);
 		AddRow("ireland_UN",
-		"IR",
+		"IE",
 		"-",
 		"-",
 		"-",
@@ -3807,7 +3807,7 @@ public sealed class Countries : DB
 		"Direção Nacional para Pesquisa Científica e Técnica"
 		);
 		AddRow("guinea_UN",
-		"GK",
+		"GN",
 		"-",
 		"-",
 		"-",
@@ -4463,7 +4463,7 @@ public sealed class Countries : DB
 		"Centro Computacional El Khawarizmi"
 		);
 		AddRow("tunisia_UN",
-		"TM",
+		"TN",
 		"-",
 		"-",
 		"-",
