@@ -41,6 +41,27 @@ public class TranslationTablesTests
     }
 
     [Fact]
+    public void SurnamesAndAlertDescriptionsAreFoundByTheirOwnIds()
+    {
+        using (var log = new LogCapture())
+        {
+            Assert.Equal("claire", Characters.Instance.GetRow("claire").GetStringData("en"));
+            Assert.Equal("girard", Characters.Instance.GetRow("claireFullName").GetStringData("en"));
+            Assert.Equal("le Bihan", Characters.Instance.GetRow("jeanneFullName").GetStringData("fr"));
+            Assert.NotNull(Alerts.Instance.GetRow("alertDESCR_incompleteDna"));
+            Assert.Empty(log.Errors);
+        }
+    }
+
+    [Fact]
+    public void NoTwoCountriesShareACode()
+    {
+        var codes = Countries.Instance.rowIDs.Where(id => id.EndsWith("_UN"))
+            .Select(id => Countries.Instance.GetRow(id).GetStringData("en")).ToList();
+        Assert.Equal(codes.Count, codes.Distinct().Count());
+    }
+
+    [Fact]
     public void TextIsTrimmedUnlessTrimIsFalse()
     {
         var row = new Row(" id ", " en ", " fr ", " it ", " es ", " pl ", " pt ");
