@@ -54,6 +54,15 @@ public class TranslationTablesTests
     }
 
     [Fact]
+    public void EachLineOfAChapterDialogueIsFoundByItsOwnId()
+    {
+        foreach (DB chapter in new DB[] { Ch07.Instance, Ch52.Instance, Ch61.Instance })
+            Assert.Equal(chapter.rowIDs.Count, chapter.rowIDs.Distinct().Count());
+        Assert.Equal("I have a course to finish.", Ch07.Instance.GetRow("teacherFightIntro_meyer_002").GetStringData("en"));
+        Assert.Equal("And my present, is you.", Ch52.Instance.GetRow("theGift_franz_010").GetStringData("en"));
+    }
+
+    [Fact]
     public void NoTwoCountriesShareACode()
     {
         var codes = Countries.Instance.rowIDs.Where(id => id.EndsWith("_UN"))

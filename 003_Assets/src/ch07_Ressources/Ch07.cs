@@ -12,9 +12,9 @@ namespace Translations {
 			AddRow ("jimAbsenceRumor_matthieu_001", "Don't we have Jim today?", "On a pas Jim aujourd'hui ?", "", "", "", "");
 			AddRow ("jimAbsenceRumor_paul_001", "Crazy", "Dingue", "", "", "", "");
 			AddRow ("teacherFightIntro_odd_001", "It's funny. When I was told Jim was replaced. I wouldn't have imagined this casting...", "C'est marrant. Quand on m'a dit que Jim était remplaçé. J'aurais pas imaginé ce casting là...", "", "", "", "");
-			AddRow ("suzanne", "Thank you to Miss Ishiyama for assisting us. In this exceptional course.", "Merci à Mademoiselle Ishiyama de nous assister. Dans ce cours exceptionnel.", "", "", "", "");
-			AddRow ("meyer", "Is it almost over?", "C'est bientôt fini ?", "", "", "", "");
-			AddRow ("meyer", "I have a course to finish.", "J'ai un cours à terminer.", "", "", "", "");
+			AddRow ("teacherFightIntro_suzanne_001", "Thank you to Miss Ishiyama for assisting us. In this exceptional course.", "Merci à Mademoiselle Ishiyama de nous assister. Dans ce cours exceptionnel.", "", "", "", "");
+			AddRow ("teacherFightIntro_meyer_001", "Is it almost over?", "C'est bientôt fini ?", "", "", "", "");
+			AddRow ("teacherFightIntro_meyer_002", "I have a course to finish.", "J'ai un cours à terminer.", "", "", "", "");
 			AddRow ("stillNoJim_delmas_001", "My dear students, I am afraid that the condition of your physical education teacher has not improved.", "Mes bien ches élèves, j'ai bien peur que l'état de votre professeur d'éducation physique ne se soit pas améliorer.", "", "", "", "");
 			AddRow ("stillNoJim_delmas_002", "However, in the interest of maintaining this excursion, I have decided to appoint another member of the teaching staff who will replace him", "Cependant et dans l'intérêt de maintenir cette excursion, j'ai décidé de mandater un autre membre du corps enseignant qui le remplaçera", "", "", "", "");
 			AddRow ("stillNoJim_delmas_003", "Also Ms. Hertz will be accompanied by our dedicated school nurse, Ms. Perraudin.", "Aussi Mme Hertz sera accompagnée de notre dévouée infirmière scolaire, Mme Perraudin.", "", "", "", "");

@@ -1236,7 +1236,7 @@ namespace Translations
 
 			AddRow
 			(
-				"pietro",
+				"pokerParty_pietro_002",
 				"Je sais que je ne devrais pas dire ça. Mais je suis heureux que Ian soit parti.",
 				"",
 				"",
@@ -1247,7 +1247,7 @@ namespace Translations
 
 			AddRow
 			(
-				"pietro",
+				"pokerParty_pietro_003",
 				"...Tu y es pour quelque chose?",
 				"",
 				"",
@@ -1258,7 +1258,7 @@ namespace Translations
 
 			AddRow
 			(
-				"waldo",
+				"pokerParty_waldo_002",
 				"J'ai aborder les problèmes et… il a plus ou moins décider de partir de lui même.",
 				"",
 				"",
@@ -1269,7 +1269,7 @@ namespace Translations
 
 			AddRow
 			(
-				"waldo",
+				"pokerParty_waldo_003",
 				"J’ai confiance en toi Pietro.",
 				"",
 				"",
@@ -1280,7 +1280,7 @@ namespace Translations
 
 			AddRow
 			(
-				"waldo",
+				"pokerParty_waldo_004",
 				"Ludwig s’occupe bien de toi ?",
 				"",
 				"",
@@ -1291,7 +1291,7 @@ namespace Translations
 
 			AddRow
 			(
-				"pietro",
+				"pokerParty_pietro_004",
 				"Ouais c’est un bon chef. Merci de t’être occupé de ça.\nRien de tel que l’esprit d’équipe.",
 				"",
 				"",
